@@ -1,0 +1,17 @@
+using UnityEngine;
+
+public class MathHelpers : MonoBehaviour
+{
+  
+
+    /// <summary>
+    /// xyz hold the unit normal; w holds minus the dot product of normal and point.
+    /// </summary>
+    public static Vector4 PointNormalPlane(Vector3 point, Vector3 normal)
+    {
+        var result = (Vector4)normal.normalized;
+        result.w = -(normal.x * point.x) - normal.y * point.y - normal.z * point.z;
+
+        return result;
+    }
+}
