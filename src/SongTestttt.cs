@@ -22,6 +22,15 @@ public class SongTestttt : MonoBehaviour
         audioSource = GetComponent<AudioSource>();
     }
 
+    void Update()
+    {
+        if (play)
+        {
+            play = false;
+            StartCoroutine(PlaySong());
+        }
+    }
+
     /// <summary>
     /// Each wait is the length of the section just started, so cue times add up. Section 2 starts
     /// at 1.3 + 25.6 = 26.9 seconds. WaitForSeconds follows scaled game time, not the audio

@@ -30,6 +30,15 @@ public class SoundManager : MonoBehaviour
         audioSource = GetComponent<AudioSource>();
     }
 
+    void Update()
+    {
+        if (play)
+        {
+            play = false;
+            StartCoroutine(StartMusicTrack());
+        }
+    }
+
     public IEnumerator StartMusicTrack()
     {
         audioSource.clip = musicTrackStart;
@@ -119,7 +128,8 @@ public class SoundManager : MonoBehaviour
     {
         counter = 0;
         // Verse is entered from sections 2, 5 and 7, and the entry section decides the next step
-        // and its length.
+        // and its length. The Hook that the section-5 branch starts has already set section 7
+        // when it returns, so the section-7 branch must not run after it.
         if (section == 2)
         {
             StopCoroutine(Hook(1f));
@@ -155,7 +165,7 @@ public class SoundManager : MonoBehaviour
                 StartCoroutine(Hook(12.7f));
             }
         }
-        if (section == 7)
+        else if (section == 7)
         {
             section = 8;
             beatSpawner.SendMessage("Play", section);
@@ -218,21 +228,24 @@ public class SoundManager : MonoBehaviour
     IEnumerator Breakdown(float waitTime) 
     {
         counter = 0;
-        // Breakdown always sets section 5 before handing over to Verse, which then moves on to
-        // section 6.
-        section = 5;
-        beatSpawner.SendMessage("Play", section);
-        waiting = true;
-        while (counter <= waitTime)
+        // Breakdown follows the first chorus (4 to 5), then hands over to Verse, which moves on to
+        // section 6, and the second chorus (9 to 10), then hands over to Break.
+        if (section == 4)
         {
-            counter += Time.deltaTime;
-            yield return null;
-        }
-        waiting = false;
-        yield return false;
-        if (waiting == false)
-        {
-            StartCoroutine(Verse(25.6f));
+            section = 5;
+            beatSpawner.SendMessage("Play", section);
+            waiting = true;
+            while (counter <= waitTime)
+            {
+                counter += Time.deltaTime;
+                yield return null;
+            }
+            waiting = false;
+            yield return false;
+            if (waiting == false)
+            {
+                StartCoroutine(Verse(25.6f));
+            }
         }
         if (section == 9)
         {

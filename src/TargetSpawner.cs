@@ -70,11 +70,10 @@ public class TargetSpawner : MonoBehaviour
     /// section. Stopping or disabling this component ends the pattern where it is. Targets already
     /// launched keep flying. Two overlapping calls interleave their spawns.
     /// </summary>
-    IEnumerator Play(float section)
+    IEnumerator Play(int section)
     {
-        // The cases are int constants converted to float, so only the exact values 0 through 12
-        // match. A value such as 1.5, a negative number or anything above 12 matches no case: the
-        // coroutine ends at once with nothing logged or spawned.
+        // Only the values 0 through 12 match a case. A negative number or anything above 12 matches
+        // no case: the coroutine ends at once with nothing logged or spawned.
         switch (section)
         {
             case 0:
