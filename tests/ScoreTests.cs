@@ -1,4 +1,3 @@
-using TMPro;
 using UnityEngine;
 using Xunit;
 
@@ -14,15 +13,14 @@ public class ScoreTests
     [Fact]
     public void CountAddsAPointMissTakesOneAndTheTextShowsTheScore()
     {
-        var text = new GameObject("Score Text").AddComponent<TextMeshProUGUI>();
-        var manager = new GameObject("Beat Manager");
-        Inspector.Set(manager.AddComponent<BeatPointCalc>(), "textObject", text.gameObject);
+        var scene = new Scene();
+        scene.AddScore();
 
-        manager.SendMessage("Count");
-        manager.SendMessage("Count");
-        manager.SendMessage("Miss");
+        scene.beatManager.SendMessage("Count");
+        scene.beatManager.SendMessage("Count");
+        scene.beatManager.SendMessage("Miss");
         Engine.Step();
 
-        Assert.Equal("Score: 1", text.text);
+        Assert.Equal("Score: 1", scene.scoreText.text);
     }
 }
