@@ -80,7 +80,7 @@ public class Scene
         targets.cutTargetPrefab = TargetPrefab("Cut Target");
         targets.stabTargetPrefab = TargetPrefab("Stab Target");
         targets.slashTargetPrefab = TargetPrefab("Slash Target");
-        targets.targetBeatCharge = Prefab("Beat Charge", "Particle").AddComponent<ParticlesAndPoints>().gameObject;
+        targets.targetBeatCharge = ChargePrefab();
     }
 
     public void AddScore()
@@ -121,6 +121,8 @@ public class Scene
     }
 
     public static GameObject TargetPrefab(string name) => Prefab(name, "Target").AddComponent<BeatTarget>().gameObject;
+
+    public static GameObject ChargePrefab() => Prefab("Beat Charge", "Particle").AddComponent<ParticlesAndPoints>().gameObject;
 
     /// <summary>A prefab is inactive, so its components wake only in the copies.</summary>
     static GameObject Prefab(string name, string tag)

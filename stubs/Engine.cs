@@ -149,7 +149,7 @@ namespace UnityEngine
             }
         }
 
-        static List<T> Live<T>() => objects.Where(o => o.active).SelectMany(o => o.components.OfType<T>()).ToList();
+        internal static List<T> Live<T>() => objects.Where(o => o.active).SelectMany(o => o.components.OfType<T>()).ToList();
 
         /// <summary>
         /// Calls the named method, private ones too, if it takes no parameter or one whose type

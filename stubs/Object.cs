@@ -29,6 +29,9 @@ namespace UnityEngine
             return copy;
         }
 
+        /// <summary>The components of type T on the active objects in the scene.</summary>
+        public static T[] FindObjectsOfType<T>() where T : Object => Engine.Live<T>().ToArray();
+
         /// <summary>Removes the object at the end of the frame.</summary>
         public static void Destroy(Object obj)
         {
