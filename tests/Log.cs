@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Globalization;
 using System.IO;
+using System.Linq;
 using System.Text.RegularExpressions;
 
 /// <summary>Reads what the scripts log while the loop runs.</summary>
@@ -23,25 +24,13 @@ public static class Log
         return log.ToString();
     }
 
-    /// <summary>The game time of each line that reads the message.</summary>
-    public static List<float> Times(string log, string message)
-    {
-        var times = new List<float>();
-        foreach (Match line in Regex.Matches(log, @"^\[([0-9.]+)\] " + message + @"\r?$", RegexOptions.Multiline))
-        {
-            times.Add(float.Parse(line.Groups[1].Value, CultureInfo.InvariantCulture));
-        }
-        return times;
-    }
+    /// <summary>Each line's game time and message.</summary>
+    public static List<(float time, string message)> Lines(string log) =>
+        Regex.Matches(log, @"^\[([0-9.]+)\] (.*?)\r?$", RegexOptions.Multiline)
+            .Select(m => (float.Parse(m.Groups[1].Value, CultureInfo.InvariantCulture), m.Groups[2].Value))
+            .ToList();
 
     /// <summary>The sections that reached the beat spawner, which logs each one it plays.</summary>
-    public static List<(float time, int section)> Cues(string log)
-    {
-        var cues = new List<(float time, int section)>();
-        foreach (Match line in Regex.Matches(log, @"^\[([0-9.]+)\] ([0-9]+)\r?$", RegexOptions.Multiline))
-        {
-            cues.Add((float.Parse(line.Groups[1].Value, CultureInfo.InvariantCulture), int.Parse(line.Groups[2].Value)));
-        }
-        return cues;
-    }
+    public static List<(float time, int section)> Cues(string log) =>
+        Lines(log).Where(l => int.TryParse(l.message, out _)).Select(l => (l.time, int.Parse(l.message))).ToList();
 }

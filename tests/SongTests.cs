@@ -64,7 +64,7 @@ public class SongTests
         AssertCues(cues, 0, 0f, new[] { 1.3f, 25.6f, 12.5f, 26f, 25.5f, 27f, 25.6f, 12.7f, 25.8f, 25.4f, 38.4f, 10f });
         Assert.Equal(new[] { "Skybox Start", "Skybox Loop 2", "Skybox Encore" }, skyboxes.Select(s => s.name));
         Assert.Equal(new[] { cues[2].time, cues[6].time, cues[12].time }, skyboxes.Select(s => s.time), (a, b) => System.Math.Abs(a - b) < 0.001f);
-        float done = Assert.Single(Log.Times(log, "done"));
+        float done = Assert.Single(Log.Lines(log), l => l.message == "done").time;
         Assert.InRange(done - cues[12].time, 83f - 0.002f, 83f + Engine.frameTime + 0.002f);
     }
 }
