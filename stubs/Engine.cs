@@ -134,18 +134,10 @@ namespace UnityEngine
                     }
                     else if (touching.Add((a, b)))
                     {
-                        Enter(a, b);
-                        Enter(b, a);
+                        a.gameObject.Broadcast("OnTriggerEnter", b, true);
+                        b.gameObject.Broadcast("OnTriggerEnter", a, true);
                     }
                 }
-            }
-        }
-
-        static void Enter(Collider self, Collider other)
-        {
-            foreach (var behaviour in self.gameObject.components.OfType<MonoBehaviour>().ToList())
-            {
-                Call(behaviour, "OnTriggerEnter", other, true);
             }
         }
 

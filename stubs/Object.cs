@@ -22,10 +22,7 @@ namespace UnityEngine
             copy.components.AddRange(original.components.Select(c => c.Clone(copy)));
             copy.transform.position = position;
             copy.transform.rotation = rotation;
-            foreach (var behaviour in copy.components.OfType<MonoBehaviour>().ToList())
-            {
-                Engine.Call(behaviour, "Awake");
-            }
+            copy.Broadcast("Awake", null, false);
             return copy;
         }
 
@@ -122,15 +119,21 @@ namespace UnityEngine
 
         void Send(string methodName, object value, bool hasValue)
         {
+            if (!Broadcast(methodName, value, hasValue))
+            {
+                Debug.Log("Error: SendMessage " + methodName + " has no receiver!");
+            }
+        }
+
+        /// <summary>Calls the named method on each behaviour; returns whether any received it.</summary>
+        internal bool Broadcast(string methodName, object value, bool hasValue)
+        {
             bool received = false;
             foreach (var behaviour in components.OfType<MonoBehaviour>().ToList())
             {
                 received |= Engine.Call(behaviour, methodName, value, hasValue);
             }
-            if (!received)
-            {
-                Debug.Log("Error: SendMessage " + methodName + " has no receiver!");
-            }
+            return received;
         }
     }
 
