@@ -822,7 +822,7 @@ public class TargetSpawner : MonoBehaviour
                 yield return new WaitForSeconds(0.2f);
                 SpawnNewTarget(cutTargetPrefab, new Vector3(spawnPoint.position.x, spawnPoint.position.y + 0.5f, spawnPoint.position.z), spawnPoint.rotation);
                 yield return new WaitForSeconds(0.2f);
-                SpawnNewTarget(cutTargetPrefab, new Vector3(spawnPoint.position.x + 0.5f, spawnPoint.position.y + 5f, spawnPoint.position.z), spawnPoint.rotation);
+                SpawnNewTarget(cutTargetPrefab, new Vector3(spawnPoint.position.x + 0.5f, spawnPoint.position.y + 0.5f, spawnPoint.position.z), spawnPoint.rotation);
                 yield return new WaitForSeconds(0.2f);
                 SpawnNewTarget(cutTargetPrefab, new Vector3(spawnPoint.position.x - 0.5f, spawnPoint.position.y + 0.5f, spawnPoint.position.z), spawnPoint.rotation);
                 yield return new WaitForSeconds(0.2f);
@@ -830,7 +830,7 @@ public class TargetSpawner : MonoBehaviour
                 yield return new WaitForSeconds(0.2f);
                 SpawnNewTarget(cutTargetPrefab, new Vector3(spawnPoint.position.x, spawnPoint.position.y + 0.5f, spawnPoint.position.z), spawnPoint.rotation);
                 yield return new WaitForSeconds(0.2f);
-                SpawnNewTarget(cutTargetPrefab, new Vector3(spawnPoint.position.x + 0.5f, spawnPoint.position.y + 5f, spawnPoint.position.z), spawnPoint.rotation);
+                SpawnNewTarget(cutTargetPrefab, new Vector3(spawnPoint.position.x + 0.5f, spawnPoint.position.y + 0.5f, spawnPoint.position.z), spawnPoint.rotation);
                 yield return new WaitForSeconds(0.2f);
                 SpawnNewTarget(cutTargetPrefab, new Vector3(spawnPoint.position.x - 0.5f, spawnPoint.position.y + 0.5f, spawnPoint.position.z), spawnPoint.rotation);
                 yield return new WaitForSeconds(0.2f);
@@ -859,7 +859,7 @@ public class TargetSpawner : MonoBehaviour
                 yield return new WaitForSeconds(0.2f);
                 SpawnNewTarget(cutTargetPrefab, new Vector3(spawnPoint.position.x, spawnPoint.position.y + 0.5f, spawnPoint.position.z), spawnPoint.rotation);
                 yield return new WaitForSeconds(0.2f);
-                SpawnNewTarget(cutTargetPrefab, new Vector3(spawnPoint.position.x + 0.5f, spawnPoint.position.y + 5f, spawnPoint.position.z), spawnPoint.rotation);
+                SpawnNewTarget(cutTargetPrefab, new Vector3(spawnPoint.position.x + 0.5f, spawnPoint.position.y + 0.5f, spawnPoint.position.z), spawnPoint.rotation);
                 yield return new WaitForSeconds(0.2f);
                 SpawnNewTarget(cutTargetPrefab, new Vector3(spawnPoint.position.x - 0.5f, spawnPoint.position.y + 0.5f, spawnPoint.position.z), spawnPoint.rotation);
                 yield return new WaitForSeconds(0.2f);
@@ -867,7 +867,7 @@ public class TargetSpawner : MonoBehaviour
                 yield return new WaitForSeconds(0.2f);
                 SpawnNewTarget(cutTargetPrefab, new Vector3(spawnPoint.position.x, spawnPoint.position.y + 0.5f, spawnPoint.position.z), spawnPoint.rotation);
                 yield return new WaitForSeconds(0.2f);
-                SpawnNewTarget(cutTargetPrefab, new Vector3(spawnPoint.position.x + 0.5f, spawnPoint.position.y + 5f, spawnPoint.position.z), spawnPoint.rotation);
+                SpawnNewTarget(cutTargetPrefab, new Vector3(spawnPoint.position.x + 0.5f, spawnPoint.position.y + 0.5f, spawnPoint.position.z), spawnPoint.rotation);
                 yield return new WaitForSeconds(0.2f);
                 SpawnNewTarget(cutTargetPrefab, new Vector3(spawnPoint.position.x - 0.5f, spawnPoint.position.y + 0.5f, spawnPoint.position.z), spawnPoint.rotation);
                 yield return new WaitForSeconds(0.2f);
@@ -907,7 +907,7 @@ public class TargetSpawner : MonoBehaviour
                 yield return new WaitForSeconds(0.2f);
                 SpawnNewTarget(cutTargetPrefab, new Vector3(spawnPoint.position.x, spawnPoint.position.y + 0.5f, spawnPoint.position.z), spawnPoint.rotation);
                 yield return new WaitForSeconds(0.2f);
-                SpawnNewTarget(cutTargetPrefab, new Vector3(spawnPoint.position.x + 0.5f, spawnPoint.position.y + 5f, spawnPoint.position.z), spawnPoint.rotation);
+                SpawnNewTarget(cutTargetPrefab, new Vector3(spawnPoint.position.x + 0.5f, spawnPoint.position.y + 0.5f, spawnPoint.position.z), spawnPoint.rotation);
                 yield return new WaitForSeconds(0.2f);
                 SpawnNewTarget(cutTargetPrefab, new Vector3(spawnPoint.position.x - 0.5f, spawnPoint.position.y + 0.5f, spawnPoint.position.z), spawnPoint.rotation);
                 yield return new WaitForSeconds(0.2f);
@@ -915,7 +915,7 @@ public class TargetSpawner : MonoBehaviour
                 yield return new WaitForSeconds(0.2f);
                 SpawnNewTarget(cutTargetPrefab, new Vector3(spawnPoint.position.x, spawnPoint.position.y + 0.5f, spawnPoint.position.z), spawnPoint.rotation);
                 yield return new WaitForSeconds(0.2f);
-                SpawnNewTarget(cutTargetPrefab, new Vector3(spawnPoint.position.x + 0.5f, spawnPoint.position.y + 5f, spawnPoint.position.z), spawnPoint.rotation);
+                SpawnNewTarget(cutTargetPrefab, new Vector3(spawnPoint.position.x + 0.5f, spawnPoint.position.y + 0.5f, spawnPoint.position.z), spawnPoint.rotation);
                 yield return new WaitForSeconds(0.2f);
                 SpawnNewTarget(cutTargetPrefab, new Vector3(spawnPoint.position.x - 0.5f, spawnPoint.position.y + 0.5f, spawnPoint.position.z), spawnPoint.rotation);
                 yield return new WaitForSeconds(0.2f);
@@ -955,7 +955,7 @@ public class TargetSpawner : MonoBehaviour
                 yield return new WaitForSeconds(0.2f);
                 SpawnNewTarget(cutTargetPrefab, new Vector3(spawnPoint.position.x, spawnPoint.position.y + 0.5f, spawnPoint.position.z), spawnPoint.rotation);
                 yield return new WaitForSeconds(0.2f);
-                SpawnNewTarget(cutTargetPrefab, new Vector3(spawnPoint.position.x + 0.5f, spawnPoint.position.y + 5f, spawnPoint.position.z), spawnPoint.rotation);
+                SpawnNewTarget(cutTargetPrefab, new Vector3(spawnPoint.position.x + 0.5f, spawnPoint.position.y + 0.5f, spawnPoint.position.z), spawnPoint.rotation);
                 yield return new WaitForSeconds(0.2f);
                 SpawnNewTarget(cutTargetPrefab, new Vector3(spawnPoint.position.x - 0.5f, spawnPoint.position.y + 0.5f, spawnPoint.position.z), spawnPoint.rotation);
                 yield return new WaitForSeconds(0.2f);
@@ -963,7 +963,7 @@ public class TargetSpawner : MonoBehaviour
                 yield return new WaitForSeconds(0.2f);
                 SpawnNewTarget(cutTargetPrefab, new Vector3(spawnPoint.position.x, spawnPoint.position.y + 0.5f, spawnPoint.position.z), spawnPoint.rotation);
                 yield return new WaitForSeconds(0.2f);
-                SpawnNewTarget(cutTargetPrefab, new Vector3(spawnPoint.position.x + 0.5f, spawnPoint.position.y + 5f, spawnPoint.position.z), spawnPoint.rotation);
+                SpawnNewTarget(cutTargetPrefab, new Vector3(spawnPoint.position.x + 0.5f, spawnPoint.position.y + 0.5f, spawnPoint.position.z), spawnPoint.rotation);
                 yield return new WaitForSeconds(0.2f);
                 SpawnNewTarget(cutTargetPrefab, new Vector3(spawnPoint.position.x - 0.5f, spawnPoint.position.y + 0.5f, spawnPoint.position.z), spawnPoint.rotation);
                 yield return new WaitForSeconds(0.2f);
@@ -1003,7 +1003,7 @@ public class TargetSpawner : MonoBehaviour
                 yield return new WaitForSeconds(0.2f);
                 SpawnNewTarget(cutTargetPrefab, new Vector3(spawnPoint.position.x, spawnPoint.position.y + 0.5f, spawnPoint.position.z), spawnPoint.rotation);
                 yield return new WaitForSeconds(0.2f);
-                SpawnNewTarget(cutTargetPrefab, new Vector3(spawnPoint.position.x + 0.5f, spawnPoint.position.y + 5f, spawnPoint.position.z), spawnPoint.rotation);
+                SpawnNewTarget(cutTargetPrefab, new Vector3(spawnPoint.position.x + 0.5f, spawnPoint.position.y + 0.5f, spawnPoint.position.z), spawnPoint.rotation);
                 yield return new WaitForSeconds(0.2f);
                 SpawnNewTarget(cutTargetPrefab, new Vector3(spawnPoint.position.x - 0.5f, spawnPoint.position.y + 0.5f, spawnPoint.position.z), spawnPoint.rotation);
                 yield return new WaitForSeconds(0.2f);
@@ -1011,7 +1011,7 @@ public class TargetSpawner : MonoBehaviour
                 yield return new WaitForSeconds(0.2f);
                 SpawnNewTarget(cutTargetPrefab, new Vector3(spawnPoint.position.x, spawnPoint.position.y + 0.5f, spawnPoint.position.z), spawnPoint.rotation);
                 yield return new WaitForSeconds(0.2f);
-                SpawnNewTarget(cutTargetPrefab, new Vector3(spawnPoint.position.x + 0.5f, spawnPoint.position.y + 5f, spawnPoint.position.z), spawnPoint.rotation);
+                SpawnNewTarget(cutTargetPrefab, new Vector3(spawnPoint.position.x + 0.5f, spawnPoint.position.y + 0.5f, spawnPoint.position.z), spawnPoint.rotation);
                 yield return new WaitForSeconds(0.2f);
                 SpawnNewTarget(cutTargetPrefab, new Vector3(spawnPoint.position.x - 0.5f, spawnPoint.position.y + 0.5f, spawnPoint.position.z), spawnPoint.rotation);
                 yield return new WaitForSeconds(0.2f);
@@ -1051,7 +1051,7 @@ public class TargetSpawner : MonoBehaviour
                 yield return new WaitForSeconds(0.2f);
                 SpawnNewTarget(cutTargetPrefab, new Vector3(spawnPoint.position.x, spawnPoint.position.y + 0.5f, spawnPoint.position.z), spawnPoint.rotation);
                 yield return new WaitForSeconds(0.2f);
-                SpawnNewTarget(cutTargetPrefab, new Vector3(spawnPoint.position.x + 0.5f, spawnPoint.position.y + 5f, spawnPoint.position.z), spawnPoint.rotation);
+                SpawnNewTarget(cutTargetPrefab, new Vector3(spawnPoint.position.x + 0.5f, spawnPoint.position.y + 0.5f, spawnPoint.position.z), spawnPoint.rotation);
                 yield return new WaitForSeconds(0.2f);
                 SpawnNewTarget(cutTargetPrefab, new Vector3(spawnPoint.position.x - 0.5f, spawnPoint.position.y + 0.5f, spawnPoint.position.z), spawnPoint.rotation);
                 yield return new WaitForSeconds(0.2f);
@@ -1059,7 +1059,7 @@ public class TargetSpawner : MonoBehaviour
                 yield return new WaitForSeconds(0.2f);
                 SpawnNewTarget(cutTargetPrefab, new Vector3(spawnPoint.position.x, spawnPoint.position.y + 0.5f, spawnPoint.position.z), spawnPoint.rotation);
                 yield return new WaitForSeconds(0.2f);
-                SpawnNewTarget(cutTargetPrefab, new Vector3(spawnPoint.position.x + 0.5f, spawnPoint.position.y + 5f, spawnPoint.position.z), spawnPoint.rotation);
+                SpawnNewTarget(cutTargetPrefab, new Vector3(spawnPoint.position.x + 0.5f, spawnPoint.position.y + 0.5f, spawnPoint.position.z), spawnPoint.rotation);
                 yield return new WaitForSeconds(0.2f);
                 SpawnNewTarget(cutTargetPrefab, new Vector3(spawnPoint.position.x - 0.5f, spawnPoint.position.y + 0.5f, spawnPoint.position.z), spawnPoint.rotation);
                 yield return new WaitForSeconds(0.2f);
@@ -1099,7 +1099,7 @@ public class TargetSpawner : MonoBehaviour
                 yield return new WaitForSeconds(0.2f);
                 SpawnNewTarget(cutTargetPrefab, new Vector3(spawnPoint.position.x, spawnPoint.position.y + 0.5f, spawnPoint.position.z), spawnPoint.rotation);
                 yield return new WaitForSeconds(0.2f);
-                SpawnNewTarget(cutTargetPrefab, new Vector3(spawnPoint.position.x + 0.5f, spawnPoint.position.y + 5f, spawnPoint.position.z), spawnPoint.rotation);
+                SpawnNewTarget(cutTargetPrefab, new Vector3(spawnPoint.position.x + 0.5f, spawnPoint.position.y + 0.5f, spawnPoint.position.z), spawnPoint.rotation);
                 yield return new WaitForSeconds(0.2f);
                 SpawnNewTarget(cutTargetPrefab, new Vector3(spawnPoint.position.x - 0.5f, spawnPoint.position.y + 0.5f, spawnPoint.position.z), spawnPoint.rotation);
                 yield return new WaitForSeconds(0.2f);
@@ -1107,7 +1107,7 @@ public class TargetSpawner : MonoBehaviour
                 yield return new WaitForSeconds(0.2f);
                 SpawnNewTarget(cutTargetPrefab, new Vector3(spawnPoint.position.x, spawnPoint.position.y + 0.5f, spawnPoint.position.z), spawnPoint.rotation);
                 yield return new WaitForSeconds(0.2f);
-                SpawnNewTarget(cutTargetPrefab, new Vector3(spawnPoint.position.x + 0.5f, spawnPoint.position.y + 5f, spawnPoint.position.z), spawnPoint.rotation);
+                SpawnNewTarget(cutTargetPrefab, new Vector3(spawnPoint.position.x + 0.5f, spawnPoint.position.y + 0.5f, spawnPoint.position.z), spawnPoint.rotation);
                 yield return new WaitForSeconds(0.2f);
                 SpawnNewTarget(cutTargetPrefab, new Vector3(spawnPoint.position.x - 0.5f, spawnPoint.position.y + 0.5f, spawnPoint.position.z), spawnPoint.rotation);
                 yield return new WaitForSeconds(0.2f);
@@ -1147,7 +1147,7 @@ public class TargetSpawner : MonoBehaviour
                 yield return new WaitForSeconds(0.2f);
                 SpawnNewTarget(cutTargetPrefab, new Vector3(spawnPoint.position.x, spawnPoint.position.y + 0.5f, spawnPoint.position.z), spawnPoint.rotation);
                 yield return new WaitForSeconds(0.2f);
-                SpawnNewTarget(cutTargetPrefab, new Vector3(spawnPoint.position.x + 0.5f, spawnPoint.position.y + 5f, spawnPoint.position.z), spawnPoint.rotation);
+                SpawnNewTarget(cutTargetPrefab, new Vector3(spawnPoint.position.x + 0.5f, spawnPoint.position.y + 0.5f, spawnPoint.position.z), spawnPoint.rotation);
                 yield return new WaitForSeconds(0.2f);
                 SpawnNewTarget(cutTargetPrefab, new Vector3(spawnPoint.position.x - 0.5f, spawnPoint.position.y + 0.5f, spawnPoint.position.z), spawnPoint.rotation);
                 yield return new WaitForSeconds(0.2f);
@@ -1155,7 +1155,7 @@ public class TargetSpawner : MonoBehaviour
                 yield return new WaitForSeconds(0.2f);
                 SpawnNewTarget(cutTargetPrefab, new Vector3(spawnPoint.position.x, spawnPoint.position.y + 0.5f, spawnPoint.position.z), spawnPoint.rotation);
                 yield return new WaitForSeconds(0.2f);
-                SpawnNewTarget(cutTargetPrefab, new Vector3(spawnPoint.position.x + 0.5f, spawnPoint.position.y + 5f, spawnPoint.position.z), spawnPoint.rotation);
+                SpawnNewTarget(cutTargetPrefab, new Vector3(spawnPoint.position.x + 0.5f, spawnPoint.position.y + 0.5f, spawnPoint.position.z), spawnPoint.rotation);
                 yield return new WaitForSeconds(0.2f);
                 SpawnNewTarget(cutTargetPrefab, new Vector3(spawnPoint.position.x - 0.5f, spawnPoint.position.y + 0.5f, spawnPoint.position.z), spawnPoint.rotation);
                 yield return new WaitForSeconds(0.2f);
@@ -1195,7 +1195,7 @@ public class TargetSpawner : MonoBehaviour
                 yield return new WaitForSeconds(0.2f);
                 SpawnNewTarget(cutTargetPrefab, new Vector3(spawnPoint.position.x, spawnPoint.position.y + 0.5f, spawnPoint.position.z), spawnPoint.rotation);
                 yield return new WaitForSeconds(0.2f);
-                SpawnNewTarget(cutTargetPrefab, new Vector3(spawnPoint.position.x + 0.5f, spawnPoint.position.y + 5f, spawnPoint.position.z), spawnPoint.rotation);
+                SpawnNewTarget(cutTargetPrefab, new Vector3(spawnPoint.position.x + 0.5f, spawnPoint.position.y + 0.5f, spawnPoint.position.z), spawnPoint.rotation);
                 yield return new WaitForSeconds(0.2f);
                 SpawnNewTarget(cutTargetPrefab, new Vector3(spawnPoint.position.x - 0.5f, spawnPoint.position.y + 0.5f, spawnPoint.position.z), spawnPoint.rotation);
                 yield return new WaitForSeconds(0.2f);
@@ -1203,7 +1203,7 @@ public class TargetSpawner : MonoBehaviour
                 yield return new WaitForSeconds(0.2f);
                 SpawnNewTarget(cutTargetPrefab, new Vector3(spawnPoint.position.x, spawnPoint.position.y + 0.5f, spawnPoint.position.z), spawnPoint.rotation);
                 yield return new WaitForSeconds(0.2f);
-                SpawnNewTarget(cutTargetPrefab, new Vector3(spawnPoint.position.x + 0.5f, spawnPoint.position.y + 5f, spawnPoint.position.z), spawnPoint.rotation);
+                SpawnNewTarget(cutTargetPrefab, new Vector3(spawnPoint.position.x + 0.5f, spawnPoint.position.y + 0.5f, spawnPoint.position.z), spawnPoint.rotation);
                 yield return new WaitForSeconds(0.2f);
                 SpawnNewTarget(cutTargetPrefab, new Vector3(spawnPoint.position.x - 0.5f, spawnPoint.position.y + 0.5f, spawnPoint.position.z), spawnPoint.rotation);
                 yield return new WaitForSeconds(0.2f);
@@ -1243,7 +1243,7 @@ public class TargetSpawner : MonoBehaviour
                 yield return new WaitForSeconds(0.2f);
                 SpawnNewTarget(cutTargetPrefab, new Vector3(spawnPoint.position.x, spawnPoint.position.y + 0.5f, spawnPoint.position.z), spawnPoint.rotation);
                 yield return new WaitForSeconds(0.2f);
-                SpawnNewTarget(cutTargetPrefab, new Vector3(spawnPoint.position.x + 0.5f, spawnPoint.position.y + 5f, spawnPoint.position.z), spawnPoint.rotation);
+                SpawnNewTarget(cutTargetPrefab, new Vector3(spawnPoint.position.x + 0.5f, spawnPoint.position.y + 0.5f, spawnPoint.position.z), spawnPoint.rotation);
                 yield return new WaitForSeconds(0.2f);
                 SpawnNewTarget(cutTargetPrefab, new Vector3(spawnPoint.position.x - 0.5f, spawnPoint.position.y + 0.5f, spawnPoint.position.z), spawnPoint.rotation);
                 yield return new WaitForSeconds(0.2f);
@@ -1251,7 +1251,7 @@ public class TargetSpawner : MonoBehaviour
                 yield return new WaitForSeconds(0.2f);
                 SpawnNewTarget(cutTargetPrefab, new Vector3(spawnPoint.position.x, spawnPoint.position.y + 0.5f, spawnPoint.position.z), spawnPoint.rotation);
                 yield return new WaitForSeconds(0.2f);
-                SpawnNewTarget(cutTargetPrefab, new Vector3(spawnPoint.position.x + 0.5f, spawnPoint.position.y + 5f, spawnPoint.position.z), spawnPoint.rotation);
+                SpawnNewTarget(cutTargetPrefab, new Vector3(spawnPoint.position.x + 0.5f, spawnPoint.position.y + 0.5f, spawnPoint.position.z), spawnPoint.rotation);
                 yield return new WaitForSeconds(0.2f);
                 SpawnNewTarget(cutTargetPrefab, new Vector3(spawnPoint.position.x - 0.5f, spawnPoint.position.y + 0.5f, spawnPoint.position.z), spawnPoint.rotation);
                 yield return new WaitForSeconds(0.2f);
@@ -1291,7 +1291,7 @@ public class TargetSpawner : MonoBehaviour
                 yield return new WaitForSeconds(0.2f);
                 SpawnNewTarget(cutTargetPrefab, new Vector3(spawnPoint.position.x, spawnPoint.position.y + 0.5f, spawnPoint.position.z), spawnPoint.rotation);
                 yield return new WaitForSeconds(0.2f);
-                SpawnNewTarget(cutTargetPrefab, new Vector3(spawnPoint.position.x + 0.5f, spawnPoint.position.y + 5f, spawnPoint.position.z), spawnPoint.rotation);
+                SpawnNewTarget(cutTargetPrefab, new Vector3(spawnPoint.position.x + 0.5f, spawnPoint.position.y + 0.5f, spawnPoint.position.z), spawnPoint.rotation);
                 yield return new WaitForSeconds(0.2f);
                 SpawnNewTarget(cutTargetPrefab, new Vector3(spawnPoint.position.x - 0.5f, spawnPoint.position.y + 0.5f, spawnPoint.position.z), spawnPoint.rotation);
                 yield return new WaitForSeconds(0.2f);
@@ -1299,7 +1299,7 @@ public class TargetSpawner : MonoBehaviour
                 yield return new WaitForSeconds(0.2f);
                 SpawnNewTarget(cutTargetPrefab, new Vector3(spawnPoint.position.x, spawnPoint.position.y + 0.5f, spawnPoint.position.z), spawnPoint.rotation);
                 yield return new WaitForSeconds(0.2f);
-                SpawnNewTarget(cutTargetPrefab, new Vector3(spawnPoint.position.x + 0.5f, spawnPoint.position.y + 5f, spawnPoint.position.z), spawnPoint.rotation);
+                SpawnNewTarget(cutTargetPrefab, new Vector3(spawnPoint.position.x + 0.5f, spawnPoint.position.y + 0.5f, spawnPoint.position.z), spawnPoint.rotation);
                 yield return new WaitForSeconds(0.2f);
                 SpawnNewTarget(cutTargetPrefab, new Vector3(spawnPoint.position.x - 0.5f, spawnPoint.position.y + 0.5f, spawnPoint.position.z), spawnPoint.rotation);
                 yield return new WaitForSeconds(0.2f);
@@ -1339,7 +1339,7 @@ public class TargetSpawner : MonoBehaviour
                 yield return new WaitForSeconds(0.2f);
                 SpawnNewTarget(cutTargetPrefab, new Vector3(spawnPoint.position.x, spawnPoint.position.y + 0.5f, spawnPoint.position.z), spawnPoint.rotation);
                 yield return new WaitForSeconds(0.2f);
-                SpawnNewTarget(cutTargetPrefab, new Vector3(spawnPoint.position.x + 0.5f, spawnPoint.position.y + 5f, spawnPoint.position.z), spawnPoint.rotation);
+                SpawnNewTarget(cutTargetPrefab, new Vector3(spawnPoint.position.x + 0.5f, spawnPoint.position.y + 0.5f, spawnPoint.position.z), spawnPoint.rotation);
                 yield return new WaitForSeconds(0.2f);
                 SpawnNewTarget(cutTargetPrefab, new Vector3(spawnPoint.position.x - 0.5f, spawnPoint.position.y + 0.5f, spawnPoint.position.z), spawnPoint.rotation);
                 yield return new WaitForSeconds(0.2f);
@@ -1347,7 +1347,7 @@ public class TargetSpawner : MonoBehaviour
                 yield return new WaitForSeconds(0.2f);
                 SpawnNewTarget(cutTargetPrefab, new Vector3(spawnPoint.position.x, spawnPoint.position.y + 0.5f, spawnPoint.position.z), spawnPoint.rotation);
                 yield return new WaitForSeconds(0.2f);
-                SpawnNewTarget(cutTargetPrefab, new Vector3(spawnPoint.position.x + 0.5f, spawnPoint.position.y + 5f, spawnPoint.position.z), spawnPoint.rotation);
+                SpawnNewTarget(cutTargetPrefab, new Vector3(spawnPoint.position.x + 0.5f, spawnPoint.position.y + 0.5f, spawnPoint.position.z), spawnPoint.rotation);
                 yield return new WaitForSeconds(0.2f);
                 SpawnNewTarget(cutTargetPrefab, new Vector3(spawnPoint.position.x - 0.5f, spawnPoint.position.y + 0.5f, spawnPoint.position.z), spawnPoint.rotation);
                 yield return new WaitForSeconds(0.2f);
@@ -1387,7 +1387,7 @@ public class TargetSpawner : MonoBehaviour
                 yield return new WaitForSeconds(0.2f);
                 SpawnNewTarget(cutTargetPrefab, new Vector3(spawnPoint.position.x, spawnPoint.position.y + 0.5f, spawnPoint.position.z), spawnPoint.rotation);
                 yield return new WaitForSeconds(0.2f);
-                SpawnNewTarget(cutTargetPrefab, new Vector3(spawnPoint.position.x + 0.5f, spawnPoint.position.y + 5f, spawnPoint.position.z), spawnPoint.rotation);
+                SpawnNewTarget(cutTargetPrefab, new Vector3(spawnPoint.position.x + 0.5f, spawnPoint.position.y + 0.5f, spawnPoint.position.z), spawnPoint.rotation);
                 yield return new WaitForSeconds(0.2f);
                 SpawnNewTarget(cutTargetPrefab, new Vector3(spawnPoint.position.x - 0.5f, spawnPoint.position.y + 0.5f, spawnPoint.position.z), spawnPoint.rotation);
                 yield return new WaitForSeconds(0.2f);
@@ -1395,7 +1395,7 @@ public class TargetSpawner : MonoBehaviour
                 yield return new WaitForSeconds(0.2f);
                 SpawnNewTarget(cutTargetPrefab, new Vector3(spawnPoint.position.x, spawnPoint.position.y + 0.5f, spawnPoint.position.z), spawnPoint.rotation);
                 yield return new WaitForSeconds(0.2f);
-                SpawnNewTarget(cutTargetPrefab, new Vector3(spawnPoint.position.x + 0.5f, spawnPoint.position.y + 5f, spawnPoint.position.z), spawnPoint.rotation);
+                SpawnNewTarget(cutTargetPrefab, new Vector3(spawnPoint.position.x + 0.5f, spawnPoint.position.y + 0.5f, spawnPoint.position.z), spawnPoint.rotation);
                 yield return new WaitForSeconds(0.2f);
                 SpawnNewTarget(cutTargetPrefab, new Vector3(spawnPoint.position.x - 0.5f, spawnPoint.position.y + 0.5f, spawnPoint.position.z), spawnPoint.rotation);
                 // The section's last wait runs after the final cut, so the coroutine ends 0.2 s

@@ -67,6 +67,17 @@ public class PatternTests
     }
 
     [Fact]
+    public void SectionTwelvesUpperRowsStayHalfAUnitAboveTheSpawner()
+    {
+        scene.spawner.SendMessage("Play", 12);
+        Engine.Run(3.5f);
+
+        var heights = Object.FindObjectsOfType<BeatTarget>().Select(t => t.transform.position.y - Scene.spawnPoint.y).ToList();
+        Assert.Equal(8, heights.Count(h => System.Math.Abs(h - 0.5f) < 0.001f));
+        Assert.All(heights, h => Assert.InRange(h, -0.501f, 0.501f));
+    }
+
+    [Fact]
     public void ASectionWithNoCaseSpawnsNothing()
     {
         string log = Log.Capture(() =>
