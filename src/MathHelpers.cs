@@ -5,12 +5,12 @@ public class MathHelpers : MonoBehaviour
   
 
     /// <summary>
-    /// xyz hold the unit normal; w holds minus the dot product of normal and point.
+    /// xyz hold the unit normal; w holds minus the dot product of the unit normal and point.
     /// </summary>
     public static Vector4 PointNormalPlane(Vector3 point, Vector3 normal)
     {
         var result = (Vector4)normal.normalized;
-        result.w = -(normal.x * point.x) - normal.y * point.y - normal.z * point.z;
+        result.w = -(result.x * point.x) - result.y * point.y - result.z * point.z;
 
         return result;
     }

@@ -11,6 +11,6 @@ public class PlaneTests
         Assert.Equal(0f, plane.x, 0.0001f);
         Assert.Equal(0.6f, plane.y, 0.0001f);
         Assert.Equal(0.8f, plane.z, 0.0001f);
-        Assert.Equal(-18f, plane.w, 0.0001f);
+        Assert.Equal(-3.6f, plane.w, 0.0001f);
     }
 }
